@@ -28,7 +28,8 @@ namespace PlayGTAV
 
                 if (processGTA.Length > 0)
                 {
-                    processGTA[0].WaitForExit();
+                    while (!processGTA[0].HasExited)
+                        System.Threading.Thread.Sleep(1000);
                     gtavlauncher.Kill();
                 }
             }
